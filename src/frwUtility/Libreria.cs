@@ -423,7 +423,7 @@ namespace frwUtility
             out UInt32 numeroClient,
             out UInt32 numeroSeriale,
             out UInt32 codInstallazione,
-            [Out, MarshalAs(UnmanagedType.LPArray, SizeConst = 16)] UInt32[] maschera,
+            [Out, MarshalAs(UnmanagedType.LPArray)] UInt32[] maschera,
             out UInt16 anno,
             out Char mese,
             out Char giorno,

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
-using Libreria;
+using static frwUtility.Libreria;
 
 namespace frwUtility {
 	public class ConnessioneVKEventArgs : EventArgs {

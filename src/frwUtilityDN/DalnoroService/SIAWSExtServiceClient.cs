@@ -82,8 +82,8 @@ namespace frwUtilityDN.DalnoroService {
             return base.Channel.InserisciDatiInstallazionePass(datiInstallazionePass);
         }
         
-        public string InserisciDatiPassepartout(DatiPassepartout datiPassepartout) {
-            return base.Channel.InserisciDatiPassepartout(datiPassepartout);
+        public string InserisciDatiLanrotia(DatiLanrotia datiLanrotia) {
+            return base.Channel.InserisciDatiLanrotia(datiLanrotia);
         }
         
         public string VerificaToken(string idInstallazione, string token) {

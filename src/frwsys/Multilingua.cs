@@ -1,0 +1,12 @@
+namespace frwsys
+{
+    public enum Lingua
+    {
+        Italiano
+    }
+
+    public static class Multilingua
+    {
+        public static Lingua linguaDefault = Lingua.Italiano;
+    }
+}
