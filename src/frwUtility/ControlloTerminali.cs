@@ -160,24 +160,30 @@ namespace frwUtility
             if (id < 0) // Particolare che indica il biz, che non esiste sul clientCE, quindi non si connette
                 return true;
 
-            // Reads the lists without taking mSemaforo, so a check can overlap a concurrent add or
-            // remove.
-            if (tipoTerminale == TipoTerminale.ClientFui && mClientFui.Contains(id))
-                return true;
-            else if (tipoTerminale == TipoTerminale.Orderman && mClientDon.Contains(id))
-                return true;
-            else if (tipoTerminale == TipoTerminale.ClientCE && mClientCE.Contains(id))
-                return true;
-            else if (tipoTerminale == TipoTerminale.Servizio && mClientServizi.Contains(id))
-                return true;
-            else if (tipoTerminale == TipoTerminale.Smartphone && mClientSmart.Contains(id))
-                return true;
-            else if (tipoTerminale == TipoTerminale.Danube && mClientDanube.Contains(id))
-                return true;
-            else if (tipoTerminale == TipoTerminale.Point && mClientPoint.Contains(id))
-                return true;
+            mSemaforo.WaitOne();
+            try
+            {
+                if (tipoTerminale == TipoTerminale.ClientFui && mClientFui.Contains(id))
+                    return true;
+                else if (tipoTerminale == TipoTerminale.Orderman && mClientDon.Contains(id))
+                    return true;
+                else if (tipoTerminale == TipoTerminale.ClientCE && mClientCE.Contains(id))
+                    return true;
+                else if (tipoTerminale == TipoTerminale.Servizio && mClientServizi.Contains(id))
+                    return true;
+                else if (tipoTerminale == TipoTerminale.Smartphone && mClientSmart.Contains(id))
+                    return true;
+                else if (tipoTerminale == TipoTerminale.Danube && mClientDanube.Contains(id))
+                    return true;
+                else if (tipoTerminale == TipoTerminale.Point && mClientPoint.Contains(id))
+                    return true;
 
-            return false;
+                return false;
+            }
+            finally
+            {
+                mSemaforo.Set();
+            }
         }
 
         public static Int32 NumeroTerminaliConnessi
@@ -246,28 +252,35 @@ namespace frwUtility
         }
 
         /// <summary>
-        /// Snapshot built without the lock, in fixed order: ClientCE, Orderman, ClientFui,
-        /// Servizio, Smartphone, Danube, Point. Enumerating an ArrayList while another thread
-        /// modifies it throws InvalidOperationException.
+        /// Snapshot built under mSemaforo, in fixed order: ClientCE, Orderman, ClientFui,
+        /// Servizio, Smartphone, Danube, Point.
         /// </summary>
         public static List<TerminaleConnesso> GetElencoTerminaliConnessi()
         {
             List<TerminaleConnesso> result = new List<TerminaleConnesso>();
 
-            foreach (Int32 id in mClientCE)
-                result.Add(new TerminaleConnesso(TipoTerminale.ClientCE, id));
-            foreach (Int32 id in mClientDon)
-                result.Add(new TerminaleConnesso(TipoTerminale.Orderman, id));
-            foreach (Int32 id in mClientFui)
-                result.Add(new TerminaleConnesso(TipoTerminale.ClientFui, id));
-            foreach (Int32 id in mClientServizi)
-                result.Add(new TerminaleConnesso(TipoTerminale.Servizio, id));
-            foreach (Int32 id in mClientSmart)
-                result.Add(new TerminaleConnesso(TipoTerminale.Smartphone, id));
-            foreach (Int32 id in mClientDanube)
-                result.Add(new TerminaleConnesso(TipoTerminale.Danube, id));
-            foreach (Int32 id in mClientPoint)
-                result.Add(new TerminaleConnesso(TipoTerminale.Point, id));
+            mSemaforo.WaitOne();
+            try
+            {
+                foreach (Int32 id in mClientCE)
+                    result.Add(new TerminaleConnesso(TipoTerminale.ClientCE, id));
+                foreach (Int32 id in mClientDon)
+                    result.Add(new TerminaleConnesso(TipoTerminale.Orderman, id));
+                foreach (Int32 id in mClientFui)
+                    result.Add(new TerminaleConnesso(TipoTerminale.ClientFui, id));
+                foreach (Int32 id in mClientServizi)
+                    result.Add(new TerminaleConnesso(TipoTerminale.Servizio, id));
+                foreach (Int32 id in mClientSmart)
+                    result.Add(new TerminaleConnesso(TipoTerminale.Smartphone, id));
+                foreach (Int32 id in mClientDanube)
+                    result.Add(new TerminaleConnesso(TipoTerminale.Danube, id));
+                foreach (Int32 id in mClientPoint)
+                    result.Add(new TerminaleConnesso(TipoTerminale.Point, id));
+            }
+            finally
+            {
+                mSemaforo.Set();
+            }
 
             return result;
         }

@@ -1138,11 +1138,11 @@ namespace frwUtility
         {
             ArrayList nodi = (ArrayList)DividiPath(idClient, path, separatore);
             // A single piece is both the leaf and the whole path, and leaves the list of inner
-            // nodes empty. Otherwise the last piece becomes the leaf and is removed from the list
-            // that is returned.
-            if (nodi.Count == 1)
+            // nodes empty; no piece gives an empty leaf. Otherwise the last piece becomes the leaf
+            // and is removed from the list that is returned.
+            if (nodi.Count <= 1)
             {
-                foglia = (string)nodi[0];
+                foglia = nodi.Count == 1 ? (string)nodi[0] : String.Empty;
                 nodiInterni = new ArrayList();
             }
             else
@@ -1605,7 +1605,7 @@ namespace frwUtility
             // The binding flags allow a method or a property, and this overrides the locally built
             // value only when FrwVK exists.
             if (FrwVK != null && codiceEffettivo)
-                codInst = (string)FrwVK.GetType().InvokeMember("IdInstallazione", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.GetProperty, null, FrwVK, null);
+                codInst = (string)FrwVK.GetType().InvokeMember("IdInstallazione", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.GetProperty, null, FrwVK, null);
             return codInst;
         }
         public static DalnoroService.DatiInstallazioneStatisticiHoreca GetDatiStat()

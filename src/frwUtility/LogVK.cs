@@ -82,8 +82,10 @@ namespace frwUtility {
 					_messaggio = DateTime.Now + " #" + Thread.CurrentThread.ManagedThreadId + " " + messaggio;
         }
 				try {
-					listenerVK.WriteLine(_messaggio);
-					listenerVK.Flush();
+					lock (listenerVK) {
+						listenerVK.WriteLine(_messaggio);
+						listenerVK.Flush();
+					}
 				} catch {
 				}
 			}
