@@ -1120,7 +1120,7 @@ namespace frwUtility
                 }
 
                 if (token.ToString() != "")
-                    nodi.Add(token.ToString().Clone());
+                    nodi.Add(token.ToString());
             } while (token.ToString() != "");
 
             return nodi;

@@ -47,7 +47,7 @@ namespace frwUtility {
 						FileInfo fileInfo = new FileInfo(path);
 						if (fileInfo != null && fileInfo.Length > MaxLogSize) {
 							String txt = File.ReadAllText(path);
-							int l = Convert.ToInt32(txt.Length / 2);
+							int l = txt.Length / 2;
 							if (l > 1 && txt.Length - l > 0) {
 								txt = txt.Substring(l, txt.Length - l);
 								File.WriteAllText(path, txt);
