@@ -274,11 +274,11 @@ namespace frwUtility
         [DllImport("frwUtility.dll")]
         private static extern Int32 getMetodo(string nomeCampo, bool isVarianteGenerica, [MarshalAs(UnmanagedType.LPStr)]System.Text.StringBuilder stringaRitorno);
         [DllImport("frwUtility.dll")]
-        private static extern Int32 getMetodo2([In][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString, bool isVarianteGEnerica, [Out][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString2);
+        private static extern Int32 getMetodo2([In][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString, bool isVarianteGenerica, [Out][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString2);
         [DllImport("frwUtility.dll")]
-        private static extern Int32 getMetodo3([In][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString, bool isVarianteGEnerica, [Out][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString2, byte[] token);
+        private static extern Int32 getMetodo3([In][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString, bool isVarianteGenerica, [Out][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString2, byte[] token);
         [DllImport("frwUtility.dll")]
-        private static extern Int32 getMetodo3Hotel([In][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString, bool isVarianteGEnerica, [Out][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString2, byte[] token);
+        private static extern Int32 getMetodo3Hotel([In][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString, bool isVarianteGenerica, [Out][MarshalAs(UnmanagedType.LPArray)] IntPtr[] vettoreString2, byte[] token);
         [DllImport("frwUtility.dll")]
         private static extern Int32 getCredenziali(IntPtr ut, IntPtr pass, IntPtr ut2, IntPtr pas2, [MarshalAs(UnmanagedType.Bool)]Boolean isCript, IntPtr modulo);
         [DllImport("frwUtility.dll")]
