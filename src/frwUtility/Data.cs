@@ -1,7 +1,8 @@
 namespace frwUtility
 {
 	/// <summary>
-	/// Fields are private and nothing sets them, so every value stays at its default.
+	/// GetDataCompilazione fills the fields from the native library's memory. They are private, and
+	/// no member reads them.
 	/// </summary>
 	public struct Data
 	{
