@@ -1297,14 +1297,12 @@ namespace frwUtility
         /// </summary>
         public string MetodoTest()
         {
-            CodiceContratto cc = GetDatiCC();
-            return new JavaScriptSerializer().Serialize(cc);
+            return new JavaScriptSerializer().Serialize(GetDatiCC());
         }
 
         public string MetodoTest1()
         {
-            Lingua lingua = Multilingua.linguaDefault;
-            return lingua.ToString();
+            return Multilingua.linguaDefault.ToString();
         }
 
         public static int SMX(double porta, string indirizzo, string loginMxSrv, string passwordMxSrv, string passwordPass, string azienda, string terminale, string dataAptTerm)
